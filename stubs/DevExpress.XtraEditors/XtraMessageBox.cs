@@ -1,0 +1,14 @@
+// Stand-in for the DevExpress package's XtraMessageBox, which can't be had here:
+// it hands on to System.Windows.Forms.MessageBox.
+using System.Windows.Forms;
+
+namespace DevExpress.XtraEditors
+{
+    public static class XtraMessageBox
+    {
+        public static DialogResult Show(string text, string caption, MessageBoxButtons buttons, MessageBoxIcon icon)
+        {
+            return MessageBox.Show(text, caption, buttons, icon);
+        }
+    }
+}
