@@ -27,13 +27,13 @@ namespace EvsaTec
                     }
 
                     strings cls_str = new strings();
-                    message = cls_str.specialLorrarioConversation_addpharanteses(message);
+                    message = shiftturkish ? cls_str.specialLorrarioConversation_replacewithaliases(message) : cls_str.specialLorrarioConversation_addpharanteses(message);
                     SMSMessageInterface smsmessae = new SMSMessageInterface(number, message);
                     numbermessage.Add(smsmessae);
                 }
             }
 
-            SMSInterface smsinterface = new SMSInterface(orginator, shiftunicode, futuremessageval, numbermessage);
+            SMSInterface smsinterface = new SMSInterface(orginator, shiftunicode, futuremessage ? futuremessageval : System.DateTime.Now, numbermessage);
 
             return smsinterface;
         }

@@ -29,7 +29,7 @@ namespace EvsaTec.Properties
         [global::System.Configuration.ApplicationScopedSettingAttribute()]
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.Configuration.SpecialSettingAttribute(global::System.Configuration.SpecialSetting.WebServiceUrl)]
-        [global::System.Configuration.DefaultSettingValueAttribute("http://sms-gateway.example/webservis/service.php")]
+        [global::System.Configuration.DefaultSettingValueAttribute("https://sms-gateway.example/webservis/service.php")]
         public string EvsaTec_LorrarioSMSWebReference_LorrarioSmsWebService
         {
             get

@@ -53,4 +53,16 @@ public class RuleTests
         Assert.Equal("2099-05-06 23:08:00", gelecek.MessageAvaibility);
         Assert.Equal("Turkce", gelecek.MessageType);
     }
+
+    [Fact]
+    public void PrepeareSMSStringFollowsFutureAndTurkishFlags()
+    {
+        System.Data.DataTable dt = new System.Data.DataTable();
+        dt.Columns.Add("Telefon");
+        dt.Columns.Add("Not");
+        dt.Rows.Add("05321112233", "Çok iyi");
+        SMSInterface sms = new SMS().prepeareSMSString(dt, "Telefon", "EVSATEC", false, "", "Not", false, new DateTime(2099, 5, 6, 7, 8, 0), true, false);
+        Assert.Equal("{[5321112233][Cok iyi]}", sms.NumberMessage);
+        Assert.InRange(DateTime.ParseExact(sms.FutureMessage, Bicim, CultureInfo.InvariantCulture), DateTime.Now.AddMinutes(-1), DateTime.Now);
+    }
 }
