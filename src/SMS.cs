@@ -28,14 +28,11 @@ namespace EvsaTec
 
                     strings cls_str = new strings();
                     message = shiftturkish ? cls_str.specialLorrarioConversation_replacewithaliases(message) : cls_str.specialLorrarioConversation_addpharanteses(message);
-                    SMSMessageInterface smsmessae = new SMSMessageInterface(number, message);
-                    numbermessage.Add(smsmessae);
+                    numbermessage.Add(new SMSMessageInterface(number, message));
                 }
             }
 
-            SMSInterface smsinterface = new SMSInterface(orginator, shiftunicode, futuremessage ? futuremessageval : System.DateTime.Now, numbermessage);
-
-            return smsinterface;
+            return new SMSInterface(orginator, shiftunicode, futuremessage ? futuremessageval : System.DateTime.Now, numbermessage);
         }
     }
 
