@@ -77,9 +77,9 @@ namespace EvsaTec
             KullaniciSifre = usr.Kullanicisf;
             Orginator = orginator;
             MessageType = messagetype ? "Normal" : "Turkce";
-            if (futuremessage < System.DateTime.Now.ToLocalTime())
+            if (futuremessage < System.DateTime.Now)
             {
-                futuremessage = System.DateTime.Now.ToLocalTime();
+                futuremessage = System.DateTime.Now;
             }
             FutureMessage = futuremessage.ToString("yyyy-MM-dd HH:mm:ss");
             MessageAvaibility = futuremessage.AddHours(16).ToString("yyyy-MM-dd HH:mm:ss");
